@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class SongButton : MonoBehaviour {
+
+    public int songid;
+}
